@@ -8,6 +8,16 @@ namespace SSLtest
     public partial class Form1 : Form
     {
         /// <summary>
+        /// The flag the scan loops poll before each probe: 0 keeps scanning, 1 stops.
+        /// </summary>
+        int stop;
+
+        public Form1()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
         /// Handles both Start and Stop through one button, chosen by the button's current caption.
         /// The scan loops call Application.DoEvents, so a second click while a scan runs re-enters
         /// this method and takes the else branch. That branch sets stop to 1, which the running
@@ -4867,6 +4877,57 @@ namespace SSLtest
             // Overwrites any status set above, including the error status, once this invocation
             // returns.
             toolStripStatusLabel1.Text = ("Status: Idle/Finished");
+        }
+
+        /// <summary>
+        /// Turns a hex string into bytes, two hex characters a byte.
+        /// </summary>
+        public byte[] HexToData(string hexString)
+        {
+            byte[] data = new byte[hexString.Length / 2];
+            for (int i = 0; i < data.Length; i++)
+            {
+                data[i] = Convert.ToByte(hexString.Substring(i * 2, 2), 16);
+            }
+            return data;
+        }
+
+        /// <summary>
+        /// True when the field read from the reply holds exactly the given value.
+        /// </summary>
+        public bool Checkforvalue(string value, string field)
+        {
+            return field == value;
+        }
+
+        /// <summary>
+        /// Sends one probe over its own TCP connection and returns the first reply as dashed hex
+        /// ("16-03-03-..."), or "connres" when the server resets the connection.
+        /// </summary>
+        public string SocketSendReceive(string host, int port, byte[] data)
+        {
+            // The buffer is fixed, so a short or empty reply still comes back at full length with
+            // the unread bytes 00, which keeps the fixed offsets in button1_Click inside it.
+            byte[] buffer = new byte[256];
+            try
+            {
+                using (TcpClient client = new TcpClient(host, port))
+                {
+                    // A server that never answers raises a SocketException instead of freezing
+                    // the window.
+                    client.Client.ReceiveTimeout = 5000;
+                    client.Client.Send(data);
+                    client.Client.Receive(buffer);
+                }
+            }
+            catch (SocketException exception)
+            {
+                // Every other socket error goes on to the catch blocks of button1_Click.
+                if (exception.SocketErrorCode != SocketError.ConnectionReset)
+                    throw;
+                return "connres";
+            }
+            return BitConverter.ToString(buffer);
         }
     }
 }
