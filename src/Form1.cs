@@ -27,9 +27,8 @@ namespace SSLtest
         {
             // other buttons are grayed out while the scan runs
             button2.Enabled = false;
-            // button5 and button4 are re-enabled only when the TLS phase finishes without an
-            // exception (see the end of the inner try). On the error paths they stay disabled
-            // until something else enables them.
+            // button5 and button4 are re-enabled by the common tail at the end of this method,
+            // on the error paths too.
             button5.Enabled = false;
             button4.Enabled = false;
             // The comparison includes the four leading spaces. It must match exactly the captions
@@ -42,7 +41,7 @@ namespace SSLtest
                 button1.Text = "    Stop";
                 // The "positives only" box is locked while scanning so the filter cannot change
                 // partway through a result list. It is unlocked again when the TLS phase ends, on
-                // a Stop click, or never if an exception escapes the inner try.
+                // a Stop click, and by the common tail after an error.
                 checkpositivesonly.Enabled = false;
                 // stop must be reset here. The end of every previous run leaves it at 1, which
                 // would make the loops exit immediately.
@@ -4545,10 +4544,9 @@ namespace SSLtest
                             // prefix must agree with the total built on the line above.
                             byte[] data = HexToData(test);
 
-                            // Only SocketException is caught per probe. Any other exception, for
-                            // example from Substring on a short reply, leaves this loop. In this
-                            // first phase it reaches the outermost catch and the TLS phase never
-                            // runs.
+                            // Only SocketException is caught per probe. Any other exception
+                            // leaves this loop. In this first phase it reaches the outermost catch
+                            // and the TLS phase never runs.
                             try
                             {
                                 // Opens a connection for each probe. Every suite in the table
@@ -4575,7 +4573,7 @@ namespace SSLtest
                                     continue;
                                 }
 
-                                if (received.Substring(0, 1) == "An")
+                                if (received.Substring(0, 2) == "An")
                                 {
                                     MessageBox.Show(received, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                                     break;
@@ -4588,10 +4586,9 @@ namespace SSLtest
 
                                 // packet fields to be parsed for descriptions
                                 string recv_version = hostmessage.Substring(0, 2);
-                                // Character 20 is byte 10 of the reply. A reply shorter than 22
-                                // hex characters (11 bytes) makes Substring throw
-                                // ArgumentOutOfRangeException, which this inner catch does not
-                                // handle.
+                                // Character 20 is byte 10 of the reply. SocketSendReceive returns
+                                // its whole 256-byte buffer, so a reply shorter than 11 bytes
+                                // reads 00 here instead of running past the end.
                                 string recv_content = hostmessage.Substring(20, 2);
                                 // Characters 2 to 5 are bytes 1 and 2. This is compared against
                                 // "0300" to "0303" for versions 1 to 4.
@@ -4738,7 +4735,7 @@ namespace SSLtest
                                             continue;
                                         }
 
-                                        if (received.Substring(0, 1) == "An")
+                                        if (received.Substring(0, 2) == "An")
                                         {
                                             MessageBox.Show(received, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                                             break;
@@ -4750,9 +4747,8 @@ namespace SSLtest
 
                                         // packet fields to be parsed for descriptions
                                         string recv_version = hostmessage.Substring(0, 2);
-                                        // Byte 10. A reply under 11 bytes throws here. That
-                                        // exception is caught by the catch after the version loop,
-                                        // which ends the whole phase, not just this probe.
+                                        // Byte 10. A reply under 11 bytes reads 00 here, because
+                                        // SocketSendReceive returns its whole 256-byte buffer.
                                         string recv_content = hostmessage.Substring(20, 2);
                                         // Bytes 1 and 2, compared against the expected version for
                                         // indices 1 to 4.
@@ -4851,7 +4847,8 @@ namespace SSLtest
                     // Reached for a bad port, a failed initial probe, or a non-socket exception in
                     // the SSL v2.0 phase. None of the scan results after that point are produced.
                     logbox.AppendText("\r\nSomething went wrong\r\n");
-                    // This text is replaced by the common tail below before the method returns.
+                    // The common tail below keeps this text, so the failed scan does not read as
+                    // finished.
                     toolStripStatusLabel1.Text = ("Status: Unknown Error");
                 }
             }
@@ -4869,14 +4866,17 @@ namespace SSLtest
             }
             //buttons are reactivated when scanning is done
             button1.Text = "    Start";
-            // button2 is re-enabled on every exit. button4 and button5 are handled only inside the
-            // scan path.
+            // The buttons and the filter are re-enabled on every exit, the error paths included.
             button2.Enabled = true;
+            button5.Enabled = true;
+            button4.Enabled = true;
+            checkpositivesonly.Enabled = true;
             // Leaves stop at 1 between runs. The Start path resets it before scanning.
             stop = 1;
-            // Overwrites any status set above, including the error status, once this invocation
+            // Overwrites any status set above, except the error status, once this invocation
             // returns.
-            toolStripStatusLabel1.Text = ("Status: Idle/Finished");
+            if (toolStripStatusLabel1.Text != ("Status: Unknown Error"))
+                toolStripStatusLabel1.Text = ("Status: Idle/Finished");
         }
 
         /// <summary>
