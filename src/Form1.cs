@@ -4585,28 +4585,28 @@ namespace SSLtest
                                 string hostmessage = received.Replace("-", "");
 
                                 // packet fields to be parsed for descriptions
-                                string recv_version = hostmessage.Substring(0, 2);
+                                string recv_content = hostmessage.Substring(0, 2);
                                 // Character 20 is byte 10 of the reply. SocketSendReceive returns
                                 // its whole 256-byte buffer, so a reply shorter than 11 bytes
                                 // reads 00 here instead of running past the end.
-                                string recv_content = hostmessage.Substring(20, 2);
+                                string recv_version = hostmessage.Substring(20, 2);
                                 // Characters 2 to 5 are bytes 1 and 2. This is compared against
                                 // "0300" to "0303" for versions 1 to 4.
                                 string version_field = hostmessage.Substring(2, 4);
                                 // Characters 10 to 13 are bytes 5 and 6. This is used only for
                                 // index 0, compared against "0002".
-                                string cipherspec_field = hostmessage.Substring(10, 4);
+                                string sslv2_version_field = hostmessage.Substring(10, 4);
 
 
                                 //If content is handshake (16) or the server hello carries an SSL/TLS version (03), proceed.
-                                if (Checkforvalue("16", recv_version) || Checkforvalue("03", recv_content))
+                                if (Checkforvalue("16", recv_content) || Checkforvalue("03", recv_version))
                                 {
                                     // The loop index as a string is compared against the fixed
                                     // indices below. These indices must track the row order of
                                     // SSLversions.
                                     string z = Convert.ToString(x);
                                     //versions OK!!!!
-                                    if ((z == "0" && cipherspec_field == "0002")
+                                    if ((z == "0" && sslv2_version_field == "0002")
                                         || (z == "3" && version_field == "0302")
                                         || (z == "2" && version_field == "0301")
                                         || (z == "1" && version_field == "0300")
@@ -4746,26 +4746,26 @@ namespace SSLtest
                                         string hostmessage = received.Replace("-", "");
 
                                         // packet fields to be parsed for descriptions
-                                        string recv_version = hostmessage.Substring(0, 2);
+                                        string recv_content = hostmessage.Substring(0, 2);
                                         // Byte 10. A reply under 11 bytes reads 00 here, because
                                         // SocketSendReceive returns its whole 256-byte buffer.
-                                        string recv_content = hostmessage.Substring(20, 2);
+                                        string recv_version = hostmessage.Substring(20, 2);
                                         // Bytes 1 and 2, compared against the expected version for
                                         // indices 1 to 4.
                                         string version_field = hostmessage.Substring(2, 4);
                                         // Bytes 5 and 6. Only the index 0 case reads this, and
                                         // this loop never uses index 0.
-                                        string cipherspec_field = hostmessage.Substring(10, 4);
+                                        string sslv2_version_field = hostmessage.Substring(10, 4);
 
                                         //If content is handshake (16) or the server hello carries an SSL/TLS version (03), proceed.
-                                        if (Checkforvalue("16", recv_version) || Checkforvalue("03", recv_content))
+                                        if (Checkforvalue("16", recv_content) || Checkforvalue("03", recv_version))
                                         {
                                             // Index-to-version mapping: 1 to "0300", 2 to "0301",
                                             // 3 to "0302", 4 to "0303". This must follow the row
                                             // order of SSLversions.
                                             string z = Convert.ToString(x);
                                             //versions OK!!!!
-                                            if ((z == "0" && cipherspec_field == "0002")
+                                            if ((z == "0" && sslv2_version_field == "0002")
                                                 || (z == "3" && version_field == "0302")
                                                 || (z == "2" && version_field == "0301")
                                                 || (z == "1" && version_field == "0300")
