@@ -4601,16 +4601,15 @@ namespace SSLtest
                                 //If content is handshake (16) or the server hello carries an SSL/TLS version (03), proceed.
                                 if (Checkforvalue("16", recv_content) || Checkforvalue("03", recv_version))
                                 {
-                                    // The loop index as a string is compared against the fixed
+                                    // The loop index is compared against the fixed
                                     // indices below. These indices must track the row order of
                                     // SSLversions.
-                                    string z = Convert.ToString(x);
                                     //versions OK!!!!
-                                    if ((z == "0" && sslv2_version_field == "0002")
-                                        || (z == "3" && version_field == "0302")
-                                        || (z == "2" && version_field == "0301")
-                                        || (z == "1" && version_field == "0300")
-                                        || (z == "4" && version_field == "0303"))
+                                    if ((x == 0 && sslv2_version_field == "0002")
+                                        || (x == 3 && version_field == "0302")
+                                        || (x == 2 && version_field == "0301")
+                                        || (x == 1 && version_field == "0300")
+                                        || (x == 4 && version_field == "0303"))
                                     {
                                         // A positive result is added regardless of the filter. The
                                         // last column shows the probed code with a "0x" prefix.
@@ -4763,13 +4762,12 @@ namespace SSLtest
                                             // Index-to-version mapping: 1 to "0300", 2 to "0301",
                                             // 3 to "0302", 4 to "0303". This must follow the row
                                             // order of SSLversions.
-                                            string z = Convert.ToString(x);
                                             //versions OK!!!!
-                                            if ((z == "0" && sslv2_version_field == "0002")
-                                                || (z == "3" && version_field == "0302")
-                                                || (z == "2" && version_field == "0301")
-                                                || (z == "1" && version_field == "0300")
-                                                || (z == "4" && version_field == "0303"))
+                                            if ((x == 0 && sslv2_version_field == "0002")
+                                                || (x == 3 && version_field == "0302")
+                                                || (x == 2 && version_field == "0301")
+                                                || (x == 1 && version_field == "0300")
+                                                || (x == 4 && version_field == "0303"))
                                             {
                                                 // A positive result is shown regardless of the
                                                 // filter.
