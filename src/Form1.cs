@@ -37,7 +37,7 @@ namespace SSLtest
             {
                 // The status text is set before the DoEvents call so it repaints before the long
                 // probe run blocks the UI thread.
-                toolStripStatusLabel1.Text = ("Status: Scanning");
+                toolStripStatusLabel1.Text = "Status: Scanning";
                 button1.Text = "    Stop";
                 // The "positives only" box is locked while scanning so the filter cannot change
                 // partway through a result list. It is unlocked again when the TLS phase ends, on
@@ -59,7 +59,7 @@ namespace SSLtest
                     // Convert.ToInt32 throws FormatException on empty or non-numeric text and
                     // OverflowException past int range. Both are caught only by the outermost
                     // catch of this try.
-                    int port = (Convert.ToInt32(porttext.Text));
+                    int port = Convert.ToInt32(porttext.Text);
 
                     // Each row holds a display name and a hex prefix for the request. The row
                     // index is significant. Index 0 is probed only by the first loop, against
@@ -4847,7 +4847,7 @@ namespace SSLtest
                     logbox.AppendText("\r\nSomething went wrong\r\n");
                     // The common tail below keeps this text, so the failed scan does not read as
                     // finished.
-                    toolStripStatusLabel1.Text = ("Status: Unknown Error");
+                    toolStripStatusLabel1.Text = "Status: Unknown Error";
                 }
             }
             else
@@ -4856,7 +4856,7 @@ namespace SSLtest
                 // loops. The interrupted invocation then resumes, sees stop, and runs the common
                 // tail as well.
                 button1.Text = "    Start";
-                toolStripStatusLabel1.Text = ("Status: Idle");
+                toolStripStatusLabel1.Text = "Status: Idle";
                 // This flag is what the scan loops poll. Setting it is the only way the running
                 // loops are told to end.
                 stop = 1;
@@ -4873,8 +4873,8 @@ namespace SSLtest
             stop = 1;
             // Overwrites any status set above, except the error status, once this invocation
             // returns.
-            if (toolStripStatusLabel1.Text != ("Status: Unknown Error"))
-                toolStripStatusLabel1.Text = ("Status: Idle/Finished");
+            if (toolStripStatusLabel1.Text != "Status: Unknown Error")
+                toolStripStatusLabel1.Text = "Status: Idle/Finished";
         }
 
         /// <summary>
